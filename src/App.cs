@@ -1,0 +1,6 @@
+namespace VectorIcon
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}
