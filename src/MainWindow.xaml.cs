@@ -8,14 +8,14 @@ namespace VectorIcon
             this.InitializeComponent();
         }
 
-        private void iconBTN_Click(object sender, System.Windows.RoutedEventArgs e)
+        private void ChangeColorButton_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             // Red is 0–254, green 0–127 and blue 0–63, so red always dominates and the colour
-            // stays warm. This handler is wired to the "Сменить цвет" button, not to iconBTN.
+            // stays warm.
             this.iconBTN.Foreground = (System.Windows.Media.Brush)new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromRgb((byte)new System.Random().Next(255), (byte)new System.Random().Next(128), (byte)new System.Random().Next(64)));
         }
 
-        private void Button_Click(object sender, System.Windows.RoutedEventArgs e)
+        private void ResizeButton_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             // There is no upper limit, so each click adds 20: from 95×94, three clicks give
             // 155×154.
