@@ -12,7 +12,7 @@ namespace VectorIcon
         {
             // Red is 0–254, green 0–127 and blue 0–63, so red always dominates and the colour
             // stays warm.
-            this.iconBTN.Foreground = (System.Windows.Media.Brush)new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromRgb((byte)new System.Random().Next(255), (byte)new System.Random().Next(128), (byte)new System.Random().Next(64)));
+            this.iconBTN.Foreground = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromRgb((byte)new System.Random().Next(255), (byte)new System.Random().Next(128), (byte)new System.Random().Next(64)));
         }
 
         private void ResizeButton_Click(object sender, System.Windows.RoutedEventArgs e)
