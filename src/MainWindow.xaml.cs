@@ -2,6 +2,8 @@ namespace VectorIcon
 {
     public partial class MainWindow : System.Windows.Window
     {
+        private readonly System.Random random = new System.Random();
+
         public MainWindow()
         {
 
@@ -10,9 +12,9 @@ namespace VectorIcon
 
         private void ChangeColorButton_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            // Red is 0–254, green 0–127 and blue 0–63, so red always dominates and the colour
-            // stays warm.
-            this.iconBTN.Foreground = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromRgb((byte)new System.Random().Next(255), (byte)new System.Random().Next(128), (byte)new System.Random().Next(64)));
+            // Red is 0–254, green 0–127 and blue 0–63, so red mostly dominates and the colour
+            // leans warm.
+            this.iconBTN.Foreground = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromRgb((byte)this.random.Next(255), (byte)this.random.Next(128), (byte)this.random.Next(64)));
         }
 
         private void ResizeButton_Click(object sender, System.Windows.RoutedEventArgs e)
